@@ -23,8 +23,7 @@ namespace TOUMEI_TOUCH_3CH_CT.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("TOUMEI_TOUCH_3CH_CT.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("TOUMEI_TOUCH_3CH_CT.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
